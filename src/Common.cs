@@ -44,7 +44,7 @@ namespace CultureSettings
         /// </summary>
         public static BitmapImage GetThemeHeader(string HeaderName)
         {
-            BitmapImage HeaderURLPath = new BitmapImage();
+            BitmapImage HeaderImage = new BitmapImage();
             try
             {
                 string FilePath = Assembly.GetExecutingAssembly().Location;
@@ -57,23 +57,23 @@ namespace CultureSettings
 
                 if (HeaderName == Constants.Blue)
                 {
-                    HeaderURLPath = new BitmapImage(new Uri(FilePath + "HeaderFooter/header-blue.png", UriKind.RelativeOrAbsolute));
+                    HeaderImage = new BitmapImage(new Uri(FilePath + "HeaderFooter/header-blue.png", UriKind.RelativeOrAbsolute));
                 }
 
                 else if (HeaderName == Constants.Green)
                 {
-                    HeaderURLPath = new BitmapImage(new Uri(FilePath + "HeaderFooter/header-green.png", UriKind.RelativeOrAbsolute));
+                    HeaderImage = new BitmapImage(new Uri(FilePath + "HeaderFooter/header-green.png", UriKind.RelativeOrAbsolute));
                 }
 
                 else if (HeaderName == Constants.Red)
                 {
-                    HeaderURLPath = new BitmapImage(new Uri(FilePath + "HeaderFooter/header-red.png", UriKind.RelativeOrAbsolute));
+                    HeaderImage = new BitmapImage(new Uri(FilePath + "HeaderFooter/header-red.png", UriKind.RelativeOrAbsolute));
 
                 }
 
                 else if (HeaderName == Constants.Black)
                 {
-                    HeaderURLPath = new BitmapImage(new Uri(FilePath + "HeaderFooter/header-black.png", UriKind.RelativeOrAbsolute));
+                    HeaderImage = new BitmapImage(new Uri(FilePath + "HeaderFooter/header-black.png", UriKind.RelativeOrAbsolute));
 
                 }
 
@@ -83,7 +83,7 @@ namespace CultureSettings
             {
                 Log.AddLog("Window - ExampleTaskbarNotifier,  Method - GetThemeHeader() - " + ex.Message, Constants.ERROR);
             }
-            return HeaderURLPath;
+            return HeaderImage;
         }
 
 
@@ -93,30 +93,30 @@ namespace CultureSettings
         /// </summary>
         public static BitmapImage GetThemeFooter(string FooterName)
         {
-            BitmapImage HeaderURLPath = new BitmapImage();
+            BitmapImage FooterImage = new BitmapImage();
             try
             {
                 string FilePath = Assembly.GetExecutingAssembly().Location;
                 FilePath = FilePath.Substring(0, FilePath.LastIndexOf('\\') + 1);
                 if (FooterName == Constants.Blue)
                 {
-                    HeaderURLPath = new BitmapImage(new Uri(FilePath + "HeaderFooter/footer-blue.png", UriKind.RelativeOrAbsolute));
+                    FooterImage = new BitmapImage(new Uri(FilePath + "HeaderFooter/footer-blue.png", UriKind.RelativeOrAbsolute));
                 }
 
                 else if (FooterName == Constants.Green)
                 {
-                    HeaderURLPath = new BitmapImage(new Uri(FilePath + "HeaderFooter/footer-green.png", UriKind.RelativeOrAbsolute));
+                    FooterImage = new BitmapImage(new Uri(FilePath + "HeaderFooter/footer-green.png", UriKind.RelativeOrAbsolute));
                 }
 
                 else if (FooterName == Constants.Red)
                 {
-                    HeaderURLPath = new BitmapImage(new Uri(FilePath + "HeaderFooter/footer-red.png", UriKind.RelativeOrAbsolute));
+                    FooterImage = new BitmapImage(new Uri(FilePath + "HeaderFooter/footer-red.png", UriKind.RelativeOrAbsolute));
 
                 }
 
                 else if (FooterName == Constants.Black)
                 {
-                    HeaderURLPath = new BitmapImage(new Uri(FilePath + "HeaderFooter/footer-black.png", UriKind.RelativeOrAbsolute));
+                    FooterImage = new BitmapImage(new Uri(FilePath + "HeaderFooter/footer-black.png", UriKind.RelativeOrAbsolute));
 
                 }
 
@@ -126,7 +126,7 @@ namespace CultureSettings
             {
                 Log.AddLog(" Class - CommonMethods,  Method - GetThemeFooter() - " + ex.Message, Constants.ERROR);
             }
-            return HeaderURLPath;
+            return FooterImage;
         }
     }
 }
